@@ -28,6 +28,11 @@ namespace AudioConverter.Views
             }
         }
 
+        private void lblOK_Click(object sender, RoutedEventArgs e)
+        {
+            DialogResult = true;
+        }
+
         private void NonRectWindow_KeyDown(object sender, KeyEventArgs e)
         {
             if(e.Key == Key.Escape)

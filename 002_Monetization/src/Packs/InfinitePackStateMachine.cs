@@ -169,7 +169,7 @@ namespace Monetization.Packs
         public void Fire(InfinitePackStateMachineTrigger trigger, params object[] parameters)
         {
             var t = WrapTriggerWithParameters(trigger);
-            _stateMachine.Fire(t, parameters);
+            _stateMachine.Fire<object>(t, parameters);
         }
 
         private StateMachine<State, InfinitePackStateMachineTrigger>.TriggerWithParameters<object> WrapTriggerWithParameters(

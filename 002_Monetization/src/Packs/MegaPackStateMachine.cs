@@ -174,7 +174,7 @@ namespace Monetization.Packs
         public void Fire(MegaPackStateMachineTrigger trigger, params object[] parameters)
         {
             var t = WrapTriggerWithParameters(trigger);
-            _stateMachine.Fire(t, parameters);
+            _stateMachine.Fire<object>(t, parameters);
         }
 
         /// <summary>

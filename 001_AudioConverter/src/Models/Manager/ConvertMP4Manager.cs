@@ -20,6 +20,15 @@ namespace AudioConverter.Models.Manager
 {
     public partial class ConvertMP4Manager: ConvertManager
     {
+        private readonly Logger _logger;
+        private readonly IOptions _options;
+        private BackgroundWorker _exportToiTunesWorker;
+
+        public FormatMP4Settings ConvertMP4Settings { get; private set; }
+        public String ExportToiTunesErrorMsg { get; private set; }
+        public iTunesProcessor ITunesProc { get; private set; }
+        public List<String> FilesToiTunes { get; private set; }
+
         public ConvertMP4Manager(FormatMP4Settings formatMP4Settings, IOptions options, Func<bool> needToAddBranding,
             ITempFolderManager tempFolderManager, IEnvironmentProvider environmentProvider, bool isBusiness,
             IConversionRatioUpdater conversionRatioUpdater, WatermarkService watermarkService, ApplicationSettings applicationSettings,

@@ -1,0 +1,16 @@
+using System;
+
+namespace Monetization.Purchase
+{
+    public class PaymentInfo : IPaymentInfo
+    {
+        public PaymentInfo(Guid paymentSessionId, IOffer offer)
+        {
+            PaymentSessionId = paymentSessionId;
+            Offer = offer;
+        }
+
+        public Guid PaymentSessionId { get; }
+        public IOffer Offer { get; }
+    }
+}

@@ -1,0 +1,8 @@
+namespace Common
+{
+    public interface ISocialButtonsLinkCreator
+    {
+        string GetFacebookLink();
+        string GetYoutubeLink();
+    }
+}

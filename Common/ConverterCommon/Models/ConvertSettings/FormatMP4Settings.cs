@@ -1,0 +1,7 @@
+namespace ConverterCommon.Models.ConvertSettings
+{
+    public class FormatMP4Settings
+    {
+        public bool ExportToiTunes { get; set; }
+    }
+}

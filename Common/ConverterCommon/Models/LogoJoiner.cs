@@ -1,0 +1,6 @@
+namespace ConverterCommon.Models
+{
+    public class LogoJoiner
+    {
+    }
+}

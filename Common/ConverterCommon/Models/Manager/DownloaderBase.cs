@@ -1,0 +1,6 @@
+namespace ConverterCommon.Models.Manager
+{
+    public class DownloaderBase
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace ConverterCommon.Services.Watermark
+{
+    public class WatermarkService
+    {
+    }
+}

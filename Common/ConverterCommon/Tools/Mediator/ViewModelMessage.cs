@@ -1,0 +1,12 @@
+namespace ConverterCommon.Tools.Mediator
+{
+    public enum ViewModelMessage
+    {
+        CommandRemoveAllTrack,
+        CommandRemoveTrack,
+        CommandPaste,
+        AddAccountConfirmed,
+        AddAccountCancelled,
+        HideDropOuts
+    }
+}

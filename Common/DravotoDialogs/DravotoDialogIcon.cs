@@ -1,0 +1,9 @@
+namespace Common.DravotoDialogs
+{
+    public enum DravotoDialogIcon
+    {
+        None,
+        Error,
+        Success
+    }
+}

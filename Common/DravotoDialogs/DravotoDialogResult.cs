@@ -1,0 +1,9 @@
+namespace Common.DravotoDialogs
+{
+    public enum DravotoDialogResult
+    {
+        OK,
+        Yes,
+        No
+    }
+}

@@ -1,0 +1,10 @@
+namespace Common.Models
+{
+    public enum Currency
+    {
+        USD,
+        EUR,
+        GBP,
+        JPY
+    }
+}

@@ -1,0 +1,9 @@
+using Common.Models;
+
+namespace Common.Services
+{
+    public interface IOfferCurrencyProvider
+    {
+        Currency GetCurrency();
+    }
+}

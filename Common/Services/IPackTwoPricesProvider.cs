@@ -1,0 +1,8 @@
+namespace Common.Services
+{
+    public interface IPackTwoPricesProvider
+    {
+        double GetOneYearPrice();
+        double GetUnlimitedPrice();
+    }
+}

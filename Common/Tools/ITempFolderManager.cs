@@ -1,0 +1,6 @@
+namespace Common.Tools
+{
+    public interface ITempFolderManager
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace Common.Utils
+{
+    public enum ApplicationEvents
+    {
+        AppInfinityNewWindowOfferShown,
+        AppInfinityFastSpringOpened,
+        AppInfinityWindowShown,
+        AppMegaPackFastSpringOpened
+    }
+}

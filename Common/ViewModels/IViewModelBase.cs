@@ -1,0 +1,6 @@
+namespace Common.ViewModels
+{
+    public interface IViewModelBase
+    {
+    }
+}

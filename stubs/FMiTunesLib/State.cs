@@ -1,0 +1,13 @@
+// Part of the iTunes library stand-in (see iTunesProcessor).
+namespace FMiTunesLib
+{
+    public class State
+    {
+        public enum ErrorCode
+        {
+            Success,
+            ITunesNotFound,
+            TrackNotAdded
+        }
+    }
+}

@@ -1,0 +1,112 @@
+using System;
+using System.Collections.Generic;
+using Analytics.Events.FVC;
+using Common;
+using Common.DravotoDialogs;
+using Common.Interfaces;
+using Common.Services;
+using Common.Tools;
+using Common.Tools.HashCalculators;
+using Common.Tools.LicenseValidation;
+using Monetization.ResultHandlers;
+using Monetization.Services;
+using Monetization.Wizards;
+using Stubs;
+using Toggling;
+using Xunit;
+
+namespace Tests
+{
+    public class KeyActivationTests : IAlreadyHaveKeyUiService, ILicenseKeySetter, ICompositeValidator, INotifyDialogShowerFactory,
+        IKeyActivationStatisticsSender, IReactivateKeyService, IWebClient, IEnvironmentProvider, IHashCalculator
+    {
+        private readonly List<string> _calls = new List<string>();
+        private readonly RecordingAnalytics _analytics = new RecordingAnalytics();
+        private readonly RecordingWindows _windows = new RecordingWindows();
+        private readonly Texts _texts = new Texts();
+        private KeyValidationResult _applied;
+        private string _answer;
+        private ApplicationEnvironment _environment = ApplicationEnvironment.Production;
+
+        public void InitializeViewModel(IAlreadyHaveKeyTextProvider textProvider, IAlreadyHaveKeyResultHandler resultHandler) { _calls.Add("init"); }
+        public void ShowEnterKey() { _calls.Add("show"); }
+        public void CloseEnterKey() { _calls.Add("close"); }
+        public void ApplyKeyValidationResult(KeyValidationResult keyValidationResult) { _applied = keyValidationResult; }
+        public void SetLicenseKey(string key) { _calls.Add("set " + key); }
+        public string GetNameOfSuitableValidator(string key) { return "Mega Pack"; }
+        public INotifyDialogShower CreateInstance(string packName) { _calls.Add("dialog of " + packName); return _windows; }
+        public void SendKeyActivation(string key) { _calls.Add("statistics " + key); }
+        public void TryReactivateKey(string key) { _calls.Add("reactivate " + key); }
+        public ApplicationEnvironment GetEnvironment() { return _environment; }
+        public Guid GetHash() { return Guid.Empty; }
+
+        public string GetString(Uri uri)
+        {
+            _calls.Add(uri.AbsoluteUri);
+            if (_answer == null)
+            {
+                throw new System.Net.WebException("no answer");
+            }
+            return _answer;
+        }
+
+        private AlreadyHaveKeyWizard Wizard()
+        {
+            return new AlreadyHaveKeyWizard(this, this, new RefusingLicenseChecker(), this, new[] { "AAAA-BBBB" }, _texts, this, this, _analytics, this);
+        }
+
+        [Fact]
+        public void AlreadyHaveKeyChecksAcceptsAndCancels()
+        {
+            var wizard = Wizard();
+            wizard.Start();
+            Assert.IsType<ToolbarActivateKeyButtonClickedEvent>(_analytics.Records[0].Event);
+
+            wizard.HandleKeyChanged("AAAA-BBBB");
+            Assert.False(_applied.IsKeyValid);
+            Assert.False(_applied.IsKeyActivatedOnThisPc);
+            Assert.Null(_texts.PackName);
+
+            wizard.HandleEnteredKeyAccept("AAAA-BBBB");
+            Assert.IsType<LicenseKeyActivatedInCommonActivationWindowEvent>(_analytics.Records[1].Event);
+            Assert.Equal(new[] { "init", "show", "set AAAA-BBBB", "statistics AAAA-BBBB", "close", "dialog of Mega Pack" }, _calls);
+            Assert.Equal(new[] { "dialog" }, _windows.Log);
+
+            wizard.HandleCancel();
+            Assert.IsType<CommonActivationWindowClosedEvent>(_analytics.Records[2].Event);
+        }
+
+        [Fact]
+        public void ReactivationRunsOnlyWhileItsFeatureIsOn()
+        {
+            var wizard = Wizard();
+            wizard.HandleReactivateKey("AAAA-BBBB");
+            Assert.DoesNotContain("reactivate AAAA-BBBB", _calls);
+
+            Environment.SetEnvironmentVariable(IncompleteFeatures.SettingName, "OtherFeature, ReactivateKeyFeature");
+            try
+            {
+                wizard.HandleReactivateKey("AAAA-BBBB");
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable(IncompleteFeatures.SettingName, null);
+            }
+            Assert.Contains("reactivate AAAA-BBBB", _calls);
+        }
+
+        [Fact]
+        public void RefusedReactivationSaysEvery30Days()
+        {
+            var service = new ReactivateKeyService(_windows, this, this, this);
+            service.TryReactivateKey("a b&c");
+            Assert.Equal("https://activation.vendor.example/Reactivation/can_reactivate.php?key=a%20b%26c", _calls[0]);
+
+            _answer = "{\"IsSuccess\":false}";
+            _environment = ApplicationEnvironment.Staging;
+            service.TryReactivateKey(null);
+            Assert.Equal("https://staging-activation.vendor.example/Reactivation/can_reactivate.php?key=", _calls[1]);
+            Assert.Equal(new[] { "dialog Reactivation: Reactivation is possible every 30 days", "dialog Reactivation: Reactivation is possible every 30 days" }, _windows.Log);
+        }
+    }
+}
