@@ -5,6 +5,7 @@ using Monetization.Packs;
 using Monetization.Purchase;
 using Monetization.ResultHandlers;
 using Monetization.ViewModels;
+using Example;
 using Xunit;
 
 namespace Tests
