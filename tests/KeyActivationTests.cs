@@ -28,19 +28,19 @@ namespace Tests
         private string _answer;
         private ApplicationEnvironment _environment = ApplicationEnvironment.Production;
 
-        public void InitializeViewModel(IAlreadyHaveKeyTextProvider textProvider, IAlreadyHaveKeyResultHandler resultHandler) { _calls.Add("init"); }
-        public void ShowEnterKey() { _calls.Add("show"); }
-        public void CloseEnterKey() { _calls.Add("close"); }
-        public void ApplyKeyValidationResult(KeyValidationResult keyValidationResult) { _applied = keyValidationResult; }
-        public void SetLicenseKey(string key) { _calls.Add("set " + key); }
-        public string GetNameOfSuitableValidator(string key) { return "Mega Pack"; }
-        public INotifyDialogShower CreateInstance(string packName) { _calls.Add("dialog of " + packName); return _windows; }
-        public void SendKeyActivation(string key) { _calls.Add("statistics " + key); }
-        public void TryReactivateKey(string key) { _calls.Add("reactivate " + key); }
-        public ApplicationEnvironment GetEnvironment() { return _environment; }
-        public Guid GetHash() { return Guid.Empty; }
+        void IAlreadyHaveKeyUiService.InitializeViewModel(IAlreadyHaveKeyTextProvider textProvider, IAlreadyHaveKeyResultHandler resultHandler) { _calls.Add("init"); }
+        void IAlreadyHaveKeyUiService.ShowEnterKey() { _calls.Add("show"); }
+        void IAlreadyHaveKeyUiService.CloseEnterKey() { _calls.Add("close"); }
+        void IAlreadyHaveKeyUiService.ApplyKeyValidationResult(KeyValidationResult keyValidationResult) { _applied = keyValidationResult; }
+        void ILicenseKeySetter.SetLicenseKey(string key) { _calls.Add("set " + key); }
+        string ICompositeValidator.GetNameOfSuitableValidator(string key) { return "Mega Pack"; }
+        INotifyDialogShower INotifyDialogShowerFactory.CreateInstance(string packName) { _calls.Add("dialog of " + packName); return _windows; }
+        void IKeyActivationStatisticsSender.SendKeyActivation(string key) { _calls.Add("statistics " + key); }
+        void IReactivateKeyService.TryReactivateKey(string key) { _calls.Add("reactivate " + key); }
+        ApplicationEnvironment IEnvironmentProvider.GetEnvironment() { return _environment; }
+        Guid IHashCalculator.GetHash() { return Guid.Empty; }
 
-        public string GetString(Uri uri)
+        string IWebClient.GetString(Uri uri)
         {
             _calls.Add(uri.AbsoluteUri);
             if (_answer == null)
