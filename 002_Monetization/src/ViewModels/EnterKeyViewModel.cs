@@ -9,11 +9,10 @@ namespace Monetization.ViewModels
     /// Key entry. The key can be accepted only while the last check found it valid and the field
     /// is not disabled.
     /// </summary>
-    public class EnterKeyViewModel : NotifyingViewModel, IEnterKeyViewModel
+    public class EnterKeyViewModel : PackPartViewModel, IEnterKeyViewModel
     {
         private readonly RelayCommand _enterKeyCommand;
         private string _key;
-        private bool _isVisible;
         private bool _isEnterKeyFieldDisabled;
         private KeyValidationResult _keyValidationResult;
 
@@ -39,16 +38,6 @@ namespace Monetization.ViewModels
             {
                 _key = value;
                 OnPropertyChanged(nameof(Key));
-            }
-        }
-
-        public bool IsVisible
-        {
-            get { return _isVisible; }
-            set
-            {
-                _isVisible = value;
-                OnPropertyChanged(nameof(IsVisible));
             }
         }
 

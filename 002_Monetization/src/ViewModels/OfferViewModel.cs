@@ -9,10 +9,8 @@ namespace Monetization.ViewModels
     /// <summary>
     /// The two offers of a pack; the payment commands take the chosen offer as their parameter.
     /// </summary>
-    public class OfferViewModel : NotifyingViewModel, IOfferViewModel
+    public class OfferViewModel : PackPartViewModel, IOfferViewModel
     {
-        private bool _isVisible;
-
         public OfferViewModel(IPackFormsTextProvider texts, IPackFeaturesTextProvider featuresTexts, IOffer oneYear, IOffer unlimited)
         {
             Texts = texts;
@@ -30,16 +28,6 @@ namespace Monetization.ViewModels
 
         public IPackFormsTextProvider Texts { get; }
         public IPackFeaturesTextProvider FeaturesTexts { get; }
-
-        public bool IsVisible
-        {
-            get { return _isVisible; }
-            set
-            {
-                _isVisible = value;
-                OnPropertyChanged(nameof(IsVisible));
-            }
-        }
 
         public IOffer OneYear { get; }
         public IOffer Unlimited { get; }

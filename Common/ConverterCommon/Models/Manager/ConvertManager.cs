@@ -36,10 +36,11 @@ namespace ConverterCommon.Models.Manager
         /// </summary>
         public event Action<int> TrackManagerStateChanged;
 
+        /// <summary>
+        /// Each format's manager handles a finished entry in its own way.
+        /// </summary>
         public virtual void ConvertTrackManageFinishedHandler(int sourceIndex)
         {
-            ConvertTrackStateChangedHandler(sourceIndex);
-            MoveFinishedTrack(TrackManagerIndexByIndexInConverter(sourceIndex));
         }
 
         public int TrackManagerIndexByIndexInConverter(int sourceIndex)
