@@ -8,8 +8,8 @@ using Common.Services;
 using Common.Tools;
 using Common.Tools.HashCalculators;
 using Common.Tools.LicenseValidation;
-using Monetization.ResultHandlers;
 using Monetization.Services;
+using Monetization.ViewModels;
 using Monetization.Wizards;
 using Stubs;
 using Toggling;
@@ -17,21 +17,16 @@ using Xunit;
 
 namespace Tests
 {
-    public class KeyActivationTests : IAlreadyHaveKeyUiService, ILicenseKeySetter, ICompositeValidator, INotifyDialogShowerFactory,
+    public class KeyActivationTests : ILicenseKeySetter, ICompositeValidator, INotifyDialogShowerFactory,
         IKeyActivationStatisticsSender, IReactivateKeyService, IWebClient, IEnvironmentProvider, IHashCalculator
     {
         private readonly List<string> _calls = new List<string>();
         private readonly RecordingAnalytics _analytics = new RecordingAnalytics();
         private readonly RecordingWindows _windows = new RecordingWindows();
         private readonly Texts _texts = new Texts();
-        private KeyValidationResult _applied;
         private string _answer;
         private ApplicationEnvironment _environment = ApplicationEnvironment.Production;
 
-        void IAlreadyHaveKeyUiService.InitializeViewModel(IAlreadyHaveKeyTextProvider textProvider, IAlreadyHaveKeyResultHandler resultHandler) { _calls.Add("init"); }
-        void IAlreadyHaveKeyUiService.ShowEnterKey() { _calls.Add("show"); }
-        void IAlreadyHaveKeyUiService.CloseEnterKey() { _calls.Add("close"); }
-        void IAlreadyHaveKeyUiService.ApplyKeyValidationResult(KeyValidationResult keyValidationResult) { _applied = keyValidationResult; }
         void ILicenseKeySetter.SetLicenseKey(string key) { _calls.Add("set " + key); }
         string ICompositeValidator.GetNameOfSuitableValidator(string key) { return "Mega Pack"; }
         INotifyDialogShower INotifyDialogShowerFactory.CreateInstance(string packName) { _calls.Add("dialog of " + packName); return _windows; }
@@ -50,43 +45,55 @@ namespace Tests
             return _answer;
         }
 
-        private AlreadyHaveKeyWizard Wizard()
+        /// <summary>
+        /// Builds the wizard on the program's UI service, starts it and returns the window it showed.
+        /// </summary>
+        private IAlreadyHaveKeyViewModel StartWizard(out AlreadyHaveKeyWizard wizard)
         {
-            return new AlreadyHaveKeyWizard(this, this, new RefusingLicenseChecker(), this, new[] { "AAAA-BBBB" }, _texts, this, this, _analytics, this);
+            wizard = new AlreadyHaveKeyWizard(new AlreadyHaveKeyUiService(_windows), this, new RefusingLicenseChecker(), this,
+                new[] { "AAAA-BBBB" }, _texts, this, this, _analytics, this);
+            wizard.Start();
+            return (IAlreadyHaveKeyViewModel)Assert.Single(_windows.Shown);
         }
 
         [Fact]
         public void AlreadyHaveKeyChecksAcceptsAndCancels()
         {
-            var wizard = Wizard();
-            wizard.Start();
+            var view = StartWizard(out var wizard);
             Assert.IsType<ToolbarActivateKeyButtonClickedEvent>(_analytics.Records[0].Event);
 
-            wizard.HandleKeyChanged("AAAA-BBBB");
-            Assert.False(_applied.IsKeyValid);
-            Assert.False(_applied.IsKeyActivatedOnThisPc);
+            foreach (var key in new[] { "AAAA-BBBB", "" })
+            {
+                view.Key = key;
+                Assert.Equal(key, view.KeyValidationResult.Key);
+                Assert.False(view.KeyValidationResult.IsKeyValid);
+                Assert.False(view.KeyValidationResult.IsKeyActivatedOnThisPc);
+                Assert.False(view.AcceptCommand.CanExecute(null));
+                Assert.False(view.EnterKeyCommand.CanExecute(null));
+            }
             Assert.Null(_texts.PackName);
 
             wizard.HandleEnteredKeyAccept("AAAA-BBBB");
             Assert.IsType<LicenseKeyActivatedInCommonActivationWindowEvent>(_analytics.Records[1].Event);
-            Assert.Equal(new[] { "init", "show", "set AAAA-BBBB", "statistics AAAA-BBBB", "close", "dialog of Mega Pack" }, _calls);
-            Assert.Equal(new[] { "dialog" }, _windows.Log);
+            Assert.Equal(new[] { "set AAAA-BBBB", "statistics AAAA-BBBB", "dialog of Mega Pack" }, _calls);
+            Assert.Equal(new[] { "show AlreadyHaveKeyViewModel", "close AlreadyHaveKeyViewModel", "dialog" }, _windows.Log);
 
-            wizard.HandleCancel();
+            view.CloseCommand.Execute(null);
             Assert.IsType<CommonActivationWindowClosedEvent>(_analytics.Records[2].Event);
         }
 
         [Fact]
         public void ReactivationRunsOnlyWhileItsFeatureIsOn()
         {
-            var wizard = Wizard();
-            wizard.HandleReactivateKey("AAAA-BBBB");
+            var view = StartWizard(out _);
+            view.Key = "AAAA-BBBB";
+            view.ReactivateKeyCommand.Execute(null);
             Assert.DoesNotContain("reactivate AAAA-BBBB", _calls);
 
             Environment.SetEnvironmentVariable(IncompleteFeatures.SettingName, "OtherFeature, ReactivateKeyFeature");
             try
             {
-                wizard.HandleReactivateKey("AAAA-BBBB");
+                view.ReactivateKeyCommand.Execute(null);
             }
             finally
             {
