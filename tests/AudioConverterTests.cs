@@ -36,6 +36,8 @@ namespace Tests
             Assert.Equal("00:02:50", join.Duration);
             tracks[1] = TrackOf(10);
             Assert.Equal("00:02:10", join.Duration);
+            tracks.Add(new TrackViewModel());
+            Assert.Equal("00:02:10", join.Duration);
 
             join.Title = "My mix";
             Assert.Equal("My mix", JoinSettings.Instance.Title);

@@ -1,3 +1,5 @@
+using System;
+using System.Collections.Generic;
 using Common.Models;
 using Common.Services;
 using Monetization.Packs;
@@ -64,6 +66,27 @@ namespace Tests
         public Monetization.ViewModels.IPackStateViewModel Container
         {
             get { return (Monetization.ViewModels.IPackStateViewModel)Windows.Shown.FindLast(v => v is Monetization.ViewModels.IPackStateViewModel); }
+        }
+    }
+
+    /// <summary>
+    /// Runs the actions only when the test asks, as the program's dispatcher runs them later.
+    /// </summary>
+    public class QueuedExecutor : IExecutor
+    {
+        private readonly List<Action> _actions = new List<Action>();
+
+        public void Execute(Action action) { _actions.Add(action); }
+
+        public void Execute(Action<object> a, object parameter) { _actions.Add(() => a(parameter)); }
+
+        public void RunAll()
+        {
+            for (var i = 0; i < _actions.Count; i++)
+            {
+                _actions[i]();
+            }
+            _actions.Clear();
         }
     }
 }

@@ -134,5 +134,27 @@ namespace Tests
             Assert.Equal(1, completed);
             Assert.Equal(MegaPackStateMachine.State.Initial, machine.CurrentState);
         }
+
+        [Fact]
+        public void MachinesTakeANewFlowBeforeTheirQueuedCompletedNoticeRuns()
+        {
+            var later = new QueuedExecutor();
+            var completed = 0;
+            var infinite = new InfinitePackStateMachine(later);
+            var mega = new MegaPackStateMachine(later);
+            infinite.Completed += () => completed++;
+            mega.Completed += () => completed++;
+            infinite.Fire(InfinitePackStateMachineTrigger.BarrierShow);
+            infinite.Fire(InfinitePackStateMachineTrigger.CloseClicked);
+            infinite.Fire(InfinitePackStateMachineTrigger.OfferShow);
+            mega.Fire(MegaPackStateMachineTrigger.OfferShow);
+            mega.Fire(MegaPackStateMachineTrigger.CloseClicked);
+            mega.Fire(MegaPackStateMachineTrigger.OfferShow);
+
+            later.RunAll();
+            Assert.Equal(2, completed);
+            Assert.Equal(InfinitePackStateMachine.State.Offer, infinite.CurrentState);
+            Assert.Equal(MegaPackStateMachine.State.Offer, mega.CurrentState);
+        }
     }
 }

@@ -83,7 +83,7 @@ namespace AudioConverter.ViewModels {
                                 
                                 if(_tracks[i].Track.Duration.TotalSeconds > JoinSettings.TransitionDuration.TotalSeconds * 2) {
                                     
-                                    if(_tracks[i + 1].Track.Duration.TotalSeconds > JoinSettings.TransitionDuration.TotalSeconds * 2) {
+                                    if(_tracks[i + 1].Track != null && _tracks[i + 1].Track.Duration.TotalSeconds > JoinSettings.TransitionDuration.TotalSeconds * 2) {
                                        
                                         duration -= JoinSettings.TransitionDuration;
                                     }

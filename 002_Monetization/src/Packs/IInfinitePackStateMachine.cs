@@ -23,7 +23,7 @@ namespace Monetization.Packs
         event EventHandler SuccessDialog;
         event EventHandler<KeyChangedEventArgs> EnterKeyInstalled;
         /// <summary>
-        /// Raised before the machine resets itself to Initial.
+        /// Handed to the executor before the machine resets itself to Initial.
         /// </summary>
         event Action Completed;
         event Action NewOfferWindowShown;

@@ -133,8 +133,8 @@ namespace Monetization.Packs
                 .OnEntry(OnSuccessDialog)
                 ;
 
-            // Completed fires CompletedEventFired through the executor, moving back to Initial
-            // once listeners have run.
+            // Completed hands its listeners to the executor, then fires CompletedEventFired,
+            // moving back to Initial.
             _stateMachine.Configure(State.Completed)
                 .Permit(InfinitePackStateMachineTrigger.CompletedEventFired, State.Initial)
                 .OnEntry(OnCompleted);
@@ -147,13 +147,13 @@ namespace Monetization.Packs
 
         private void OnCompleted()
         {
-            // The reset runs after Completed listeners, so they still see the Completed state if
-            // they read it synchronously.
+            // The reset does not wait for the executor, so a new flow can start before queued
+            // Completed listeners run; a synchronous executor still runs them in Completed.
             _wrapper.Execute(() =>
             {
                 Completed?.Invoke();
-                Fire(InfinitePackStateMachineTrigger.CompletedEventFired);
             });
+            Fire(InfinitePackStateMachineTrigger.CompletedEventFired);
         }
         
         private void OnSuccessDialog()

@@ -137,8 +137,8 @@ namespace Monetization.Packs
                 .OnEntry(OnSuccessDialog)
                 ;
 
-            // Completed resets to Initial itself by firing CompletedEventFired after listeners
-            // run, so the machine can be reused.
+            // Completed resets to Initial itself by firing CompletedEventFired once its listeners
+            // are handed to the executor, so the machine can be reused.
             _stateMachine.Configure(State.Completed)
                 .Permit(MegaPackStateMachineTrigger.CompletedEventFired, State.Initial)
                 .OnEntry(OnCompleted);
@@ -151,13 +151,13 @@ namespace Monetization.Packs
 
         private void OnCompleted()
         {
-            // Firing from inside the executed action keeps the reset out of the current
-            // transition; with a synchronous executor it would nest inside it.
+            // The reset does not wait for the executor, so a new flow can start before queued
+            // Completed listeners run.
             _wrapper.Execute(() =>
             {
                 Completed?.Invoke();
-                Fire(MegaPackStateMachineTrigger.CompletedEventFired);
             });
+            Fire(MegaPackStateMachineTrigger.CompletedEventFired);
         }
         
         private void OnSuccessDialog()

@@ -60,9 +60,8 @@ namespace AudioConverter.Models.Manager
             var state = Converter.SourceQueue[sourceIndex].State;
             switch (state)
             {
-                // A skipped track keeps no output path, so it is moved at once.
+                // A skipped track keeps no output path; it is moved at the end, as every track is.
                 case OperationState.Skip:
-                    MoveFinishedTrack(index);
                     break;
                 case OperationState.Finished:
                     TrackManagers[index].FileName = Converter.SourceQueue[sourceIndex].OutputPath;
@@ -127,7 +126,7 @@ namespace AudioConverter.Models.Manager
                 {
                     FilesToiTunes = new List<String>();
                 }
-                FilesToiTunes.Add(TrackManagers[index].FileName);
+                lock (FilesToiTunes) FilesToiTunes.Add(TrackManagers[index].FileName);
                 // One worker is reused. It is started only when idle, so a running worker takes up
                 // files added now through the re-read Count in its loop.
                 if (_exportToiTunesWorker == null)
@@ -186,7 +185,7 @@ namespace AudioConverter.Models.Manager
                 {
                     if (ITunesProc.addTrack(FilesToiTunes[i]) != State.ErrorCode.Success)
                         ExportToiTunesErrorMsg = DravotoCommon.MsgTextErrExpToiTunes;
-                    FilesToiTunes.RemoveRange(i, 1);
+                    lock (FilesToiTunes) FilesToiTunes.RemoveRange(i, 1);
                     i--;
                 }
                 _logger.Info("iTunes add track end: " + DateTime.Now);
