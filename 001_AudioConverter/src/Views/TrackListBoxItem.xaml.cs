@@ -26,7 +26,7 @@ namespace AudioConverter.Views
         /// <summary>
         /// True while the item is selected, so leaving the mouse does not hide the delete button.
         /// </summary>
-        private bool _stillDeleteVivible;
+        private bool _stillDeleteVisible;
 
         [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling",
     Justification =
@@ -186,7 +186,7 @@ namespace AudioConverter.Views
             imgAudio.Visibility = Visibility.Collapsed;
 
             btnDelete.Visibility = Visibility.Visible;
-            _stillDeleteVivible = true;
+            _stillDeleteVisible = true;
         }
 
         private void LabelForUnSelect_SourceUpdated(object sender, DataTransferEventArgs e)
@@ -200,7 +200,7 @@ namespace AudioConverter.Views
             imgAudio.Visibility = Visibility.Visible;
 
             btnDelete.Visibility = Visibility.Hidden;
-            _stillDeleteVivible = false;
+            _stillDeleteVisible = false;
         }
 
         private void UserControl_Loaded(object sender, RoutedEventArgs e)
@@ -233,7 +233,7 @@ namespace AudioConverter.Views
 
         private void UserControl_MouseLeave(object sender, MouseEventArgs e)
         {
-            if (!_stillDeleteVivible)
+            if (!_stillDeleteVisible)
             {
                 btnDelete.Visibility = Visibility.Hidden;
             }

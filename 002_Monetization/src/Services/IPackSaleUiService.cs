@@ -35,7 +35,7 @@ namespace Monetization.Services
         /// The barrier is given its own view model and handler here, not set up by
         /// InitializeViewModels.
         /// </summary>
-        void ShowBarrier(IBarrierViewModel barierViewModel, IBarrierHandler handler);
+        void ShowBarrier(IBarrierViewModel barrierViewModel, IBarrierHandler handler);
         void ShowOffer();
         void ShowEnterKey();
         /// <summary>

@@ -46,12 +46,12 @@ namespace Monetization.Services
             enterKey.OnReactivateKeyClicked += (s, e) => enterKeyHandler.HandleReactivateKeyLink(enterKey.Key);
         }
 
-        public void ShowBarrier(IBarrierViewModel barierViewModel, IBarrierHandler handler)
+        public void ShowBarrier(IBarrierViewModel barrierViewModel, IBarrierHandler handler)
         {
-            _barrier = barierViewModel;
-            barierViewModel.AcceptOfferPressed += handler.HandleAccept;
-            barierViewModel.ClosePressed += handler.HandleClose;
-            _navigator.Show(barierViewModel);
+            _barrier = barrierViewModel;
+            barrierViewModel.AcceptOfferPressed += handler.HandleAccept;
+            barrierViewModel.ClosePressed += handler.HandleClose;
+            _navigator.Show(barrierViewModel);
             handler.HandleShown();
         }
 

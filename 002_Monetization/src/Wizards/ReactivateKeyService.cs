@@ -50,7 +50,7 @@ namespace Monetization.Wizards {
 			}
 		}
 
-		private string HostActiation {
+		private string HostActivation {
 			get {
 				// Every environment other than Production talks to the staging host.
 				if (_environmentProvider.GetEnvironment() != ApplicationEnvironment.Production) {
@@ -64,7 +64,7 @@ namespace Monetization.Wizards {
 			try {
 				// A null key is sent as an empty value. Escaping keeps keys with reserved
 				// characters from breaking the query.
-				var uri = new Uri(string.Format("{0}/Reactivation/can_reactivate.php?key={1}", HostActiation, Uri.EscapeDataString(key ?? string.Empty)));
+				var uri = new Uri(string.Format("{0}/Reactivation/can_reactivate.php?key={1}", HostActivation, Uri.EscapeDataString(key ?? string.Empty)));
 				var jsonString = _client.GetString(uri);
 				var response = JsonConvert.DeserializeObject<ReactivateResponse>(jsonString);
 				return response.IsSuccess;
@@ -76,7 +76,7 @@ namespace Monetization.Wizards {
 
 		private bool Reactivate(string key, string guid) {
 			try {
-				var uri = new Uri(string.Format("{0}/Reactivation/reactivate.php?key={1}&guid={2}", HostActiation, Uri.EscapeDataString(key ?? string.Empty), Uri.EscapeDataString(guid.ToLower())));
+				var uri = new Uri(string.Format("{0}/Reactivation/reactivate.php?key={1}&guid={2}", HostActivation, Uri.EscapeDataString(key ?? string.Empty), Uri.EscapeDataString(guid.ToLower())));
 				var jsonString = _client.GetString(uri);
 				var response = JsonConvert.DeserializeObject<ReactivateResponse>(jsonString);
 				return response.IsSuccess;
