@@ -88,7 +88,7 @@ namespace Example
     public class ImmediateExecutor : IExecutor
     {
         public void Execute(Action action) { action(); }
-        public void Execute(Action<object> a, object parameter) { a(parameter); }
+        public void Execute(Action<object> action, object parameter) { action(parameter); }
     }
 
     public class MemoryLicenseStorage : ILicenseStorage

@@ -78,7 +78,7 @@ namespace Tests
 
         public void Execute(Action action) { _actions.Add(action); }
 
-        public void Execute(Action<object> a, object parameter) { _actions.Add(() => a(parameter)); }
+        public void Execute(Action<object> action, object parameter) { _actions.Add(() => action(parameter)); }
 
         public void RunAll()
         {

@@ -8,6 +8,6 @@ namespace Monetization.Packs
     public interface IExecutor
     {
         void Execute(Action action);
-        void Execute(Action<object> a, object parameter);
+        void Execute(Action<object> action, object parameter);
     }
 }
