@@ -29,14 +29,14 @@ namespace AudioConverter.CustomControls
         {
             // Hooked here rather than in the constructor; each Loaded adds the handler again, so a
             // control loaded twice runs it twice per update.
-            lblOpacity.TargetUpdated += Label_SourceUpdated;
+            lblOpacity.TargetUpdated += Label_TargetUpdated;
         }
 
         /// <summary>
         /// A binding target update on the hidden opacity label opens the title for editing straight
         /// away, as if the pencil were pressed.
         /// </summary>
-        void Label_SourceUpdated(object sender, System.Windows.Data.DataTransferEventArgs e)
+        void Label_TargetUpdated(object sender, System.Windows.Data.DataTransferEventArgs e)
         {
             this.pencil.Visibility = Visibility.Visible;
             this.lblTitle.Tag = "2";

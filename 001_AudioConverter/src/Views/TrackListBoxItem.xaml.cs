@@ -168,14 +168,14 @@ namespace AudioConverter.Views
         /// <summary>
         /// A title binding update puts the item straight into edit mode.
         /// </summary>
-        private void Label_SourceUpdated(object sender, DataTransferEventArgs e)
+        private void Label_TargetUpdated(object sender, DataTransferEventArgs e)
         {
             pencil.Visibility = Visibility.Visible;
             lblTitle.Tag = "2";
             pencil_Click(null, null);
         }
 
-        void LabelForSelect_SourceUpdated(object sender, DataTransferEventArgs e)
+        void LabelForSelect_TargetUpdated(object sender, DataTransferEventArgs e)
         {
             imgWeightSelected.Visibility = Visibility.Visible;
             imgClocksSelected.Visibility = Visibility.Visible;
@@ -189,7 +189,7 @@ namespace AudioConverter.Views
             _stillDeleteVisible = true;
         }
 
-        private void LabelForUnSelect_SourceUpdated(object sender, DataTransferEventArgs e)
+        private void LabelForUnSelect_TargetUpdated(object sender, DataTransferEventArgs e)
         {
             imgWeightSelected.Visibility = Visibility.Collapsed;
             imgClocksSelected.Visibility = Visibility.Collapsed;
@@ -207,9 +207,9 @@ namespace AudioConverter.Views
         {
             // These hidden labels act as triggers: their binding target updates drive title
             // editing and selection visuals.
-            lblOpacityForTitle.TargetUpdated += Label_SourceUpdated;
-            lblOpacityForSelect.TargetUpdated += LabelForSelect_SourceUpdated;
-            lblOpacityForUnSelect.TargetUpdated += LabelForUnSelect_SourceUpdated;
+            lblOpacityForTitle.TargetUpdated += Label_TargetUpdated;
+            lblOpacityForSelect.TargetUpdated += LabelForSelect_TargetUpdated;
+            lblOpacityForUnSelect.TargetUpdated += LabelForUnSelect_TargetUpdated;
         }
 
         private void lblTitle_PreviewMouseRightButtonDown(object sender, MouseButtonEventArgs e)
