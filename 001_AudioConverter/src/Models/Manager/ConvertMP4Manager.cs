@@ -37,7 +37,7 @@ namespace AudioConverter.Models.Manager
                    options,
                    needToAddBranding,
                    tempFolderManager,
-                   (LogoJoiner)null,
+                   null,
                    watermarkService,
                    environmentProvider,
                    applicationSettings,
