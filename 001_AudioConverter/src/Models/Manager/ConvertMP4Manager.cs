@@ -50,7 +50,6 @@ namespace AudioConverter.Models.Manager
             ExportToiTunesErrorMsg = String.Empty;
             _options = options;
             ConvertMP4Settings = formatMP4Settings;
-            ExportToiTunesErrorMsg = String.Empty;
         }
 
         public override void ConvertTrackManageFinishedHandler(Int32 sourceIndex)
